@@ -1,0 +1,9 @@
+namespace VELTATIA.TRS.Viewer.Entity
+{
+    public class DossierView
+    {
+        public enum LifeCycleType
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace VELTATIA.TRS.Viewer.Ectd.Entity
+{
+    public class EctdApplication
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace VELTATIA.TRS.Viewer.Entity
+{
+    public enum GroupedSubmissionType
+    {
+        /// <summary>
+        /// Not a grouped submission.
+        /// </summary>
+        None,
+        RegionalGroupSubmission
+    }
+}

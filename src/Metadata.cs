@@ -1,0 +1,6 @@
+namespace VELTATIA.TRS.Viewer.Entity
+{
+    public class Metadata
+    {
+    }
+}
