@@ -35,8 +35,7 @@ namespace VELTATIA.TRS.Viewer.Ectd4.Region.Entity
                 var fullName = System.IO.Path.Combine(Submission.SubmissionPath, xLinkHref);
                 // Backslashes are applied after resolving the relative segments, so the result is
                 // a Windows path.
-                fullName = Path.ResolveRelativePaths(fullName).Replace("/", @"\");
-                return fullName;
+                return Path.ResolveRelativePaths(fullName).Replace("/", @"\");
             }
         }
 
